@@ -206,10 +206,12 @@ namespace Help_Me2
 			{
 				if (_btnClear != null)
 				{
+					_btnClear.Click -= new EventHandler(btnClear_Click);
 				}
 				_btnClear = value;
 				if (_btnClear != null)
 				{
+					_btnClear.Click += new EventHandler(btnClear_Click);
 				}
 			}
 		}
@@ -699,6 +701,10 @@ namespace Help_Me2
 			{
 				txtSearchDel.Clear();
 			}
+		}
+		private void btnClear_Click(object sender, EventArgs e)
+		{
+			lstoutput.Items.Clear();
 		}
 		private void btnexit_Click(object sender, EventArgs e)
 		{

@@ -113,6 +113,16 @@ namespace Help_Me2.Tests
 		}
 
 		[Fact]
+		public void Clear_EmptiesTheSearchResults()
+		{
+			Add("Ann", "1");
+			Press(form.btnsearch, "Ann");
+			Assert.NotEmpty(form.lstoutput.Items);
+			form.btnClear.PerformClick();
+			Assert.Empty(form.lstoutput.Items);
+		}
+
+		[Fact]
 		public void Delete_RemovesEveryRecordOfThatName()
 		{
 			Add("Ann", "1");
