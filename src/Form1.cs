@@ -491,8 +491,7 @@ namespace Help_Me2
 		private void btnAdd_Click(object sender, EventArgs e)
 		{
 			string strreason;
-			// Only the name is required. The phone fields are written as typed, so an empty or
-			// non-numeric one makes later reads of this record throw.
+			// Only the name is required. The phone fields are written as typed.
 			if (Operators.CompareString(txtname.Text, "", false) != 0)
 			{
 				// Appends one seven-line record in the order the readers expect: five numbers,
@@ -578,13 +577,13 @@ namespace Help_Me2
 		}
 		public void searchFile()
 		{
-			int intCell = 0;
+			string strCell = null;
 			string strEmail = null;
-			int intFax = 0;
-			int intWork = 0;
+			string strFax = null;
+			string strWork = null;
 			string strname = null;
-			int intHome = 0;
-			int intOther = 0;
+			string strHome = null;
+			string strOther = null;
 
 			StreamReader objReader;
 			objReader = File.OpenText("addressbook.txt");
@@ -595,13 +594,12 @@ namespace Help_Me2
 			while ((Operators.CompareString(strname, txtSearchDel.Text, false) != 0) & objReader.Peek() != -1)
 			{
 				// Each record is seven lines: cell, work, home, fax, other, e-mail, name. The
-				// numbers must be whole numbers that fit an int. An empty or non-numeric line
-				// makes the conversion throw, which stops the search.
-				intCell = Conversions.ToInteger(objReader.ReadLine());
-				intWork = Conversions.ToInteger(objReader.ReadLine());
-				intHome = Conversions.ToInteger(objReader.ReadLine());
-				intFax = Conversions.ToInteger(objReader.ReadLine());
-				intOther = Conversions.ToInteger(objReader.ReadLine());
+				// numbers are kept as typed.
+				strCell = objReader.ReadLine();
+				strWork = objReader.ReadLine();
+				strHome = objReader.ReadLine();
+				strFax = objReader.ReadLine();
+				strOther = objReader.ReadLine();
 				strEmail = objReader.ReadLine();
 				strname = objReader.ReadLine();
 			}
@@ -615,11 +613,11 @@ namespace Help_Me2
 				ListBox.ObjectCollection tmpObj;
 				tmpObj = lstoutput.Items;
 				tmpObj.Add("Name: " + strname);
-				tmpObj.Add("Cell number: " + Conversions.ToString(intCell));
-				tmpObj.Add("Work number: " + Conversions.ToString(intWork));
-				tmpObj.Add("Home number: " + Conversions.ToString(intHome));
-				tmpObj.Add("Fax number: " + Conversions.ToString(intFax));
-				tmpObj.Add("Other number: " + Conversions.ToString(intOther));
+				tmpObj.Add("Cell number: " + strCell);
+				tmpObj.Add("Work number: " + strWork);
+				tmpObj.Add("Home number: " + strHome);
+				tmpObj.Add("Fax number: " + strFax);
+				tmpObj.Add("Other number: " + strOther);
 				tmpObj.Add("E-Mail: " + strEmail);
 
 				txtSearchDel.Clear();
@@ -630,20 +628,18 @@ namespace Help_Me2
 				txtSearchDel.Clear();
 			}
 
-			// The reader is closed only on this path. If a conversion above throws, the file stays
-			// open until the reader is collected.
 			objReader.Close();
 		}
 		public void deletefile()
 		{
-			int cell;
+			string cell;
 			string email;
-			int fax;
+			string fax;
 			bool flag = false;
-			int work;
+			string work;
 			string nam;
-			int home;
-			int other;
+			string home;
+			string other;
 			StreamReader objread;
 			StreamWriter objwrite;
 
@@ -654,18 +650,16 @@ namespace Help_Me2
 
 			while (objread.Peek() != -1)
 			{
-				cell = Conversions.ToInteger(objread.ReadLine());
-				work = Conversions.ToInteger(objread.ReadLine());
-				home = Conversions.ToInteger(objread.ReadLine());
-				fax = Conversions.ToInteger(objread.ReadLine());
-				other = Conversions.ToInteger(objread.ReadLine());
+				cell = objread.ReadLine();
+				work = objread.ReadLine();
+				home = objread.ReadLine();
+				fax = objread.ReadLine();
+				other = objread.ReadLine();
 				email = objread.ReadLine();
 				nam = objread.ReadLine();
 
 				if (Operators.CompareString(nam, txtSearchDel.Text, false) != 0)
 				{
-					// The numbers are written back as ints, so text such as leading zeros in a
-					// phone number is not preserved once any delete runs.
 					objwrite.WriteLine(cell);
 					objwrite.WriteLine(work);
 					objwrite.WriteLine(home);

@@ -103,12 +103,12 @@ namespace Help_Me2.Tests
 		}
 
 		[Fact]
-		public void Search_ListsTheMatchingRecord()
+		public void Search_ListsTheMatchingRecordWithNumbersAsTyped()
 		{
-			Add("Ann", "1");
-			Add("Bob", "7");
+			Add("Ann", "555-0100");
+			Add("Bob", "0712345678");
 			Press(form.btnsearch, "Bob");
-			Assert.Equal(new object[] { "Name: Bob", "Cell number: 7", "Work number: 2", "Home number: 3", "Fax number: 4", "Other number: 5", "E-Mail: Bob@example.com" }, form.lstoutput.Items.Cast<object>());
+			Assert.Equal(new object[] { "Name: Bob", "Cell number: 0712345678", "Work number: 2", "Home number: 3", "Fax number: 4", "Other number: 5", "E-Mail: Bob@example.com" }, form.lstoutput.Items.Cast<object>());
 			Assert.Equal("", form.txtSearchDel.Text);
 		}
 
@@ -123,13 +123,13 @@ namespace Help_Me2.Tests
 		}
 
 		[Fact]
-		public void Delete_RemovesEveryRecordOfThatName()
+		public void Delete_RemovesEveryRecordOfThatNameAndKeepsTheOthersAsTyped()
 		{
 			Add("Ann", "1");
-			Add("Bob", "7");
-			Add("Ann", "9");
+			Add("Bob", "0712 345 678");
+			Add("Ann", "");
 			Press(form.btndelete, "Ann");
-			Assert.Equal(Record("Bob", "7"), File.ReadAllText("addressbook.txt").Replace("\r", ""));
+			Assert.Equal(Record("Bob", "0712 345 678"), File.ReadAllText("addressbook.txt").Replace("\r", ""));
 			Assert.Equal("", form.txtSearchDel.Text);
 		}
 
