@@ -472,7 +472,6 @@ namespace Help_Me2
 			}
 		}
 		public Form1()
-			: base()
 		{
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
@@ -610,15 +609,13 @@ namespace Help_Me2
 			if (Operators.CompareString(strname, txtSearchDel.Text, false) == 0)
 			{
 				// Results are appended, so earlier search output stays in the list above.
-				ListBox.ObjectCollection tmpObj;
-				tmpObj = lstoutput.Items;
-				tmpObj.Add("Name: " + strname);
-				tmpObj.Add("Cell number: " + strCell);
-				tmpObj.Add("Work number: " + strWork);
-				tmpObj.Add("Home number: " + strHome);
-				tmpObj.Add("Fax number: " + strFax);
-				tmpObj.Add("Other number: " + strOther);
-				tmpObj.Add("E-Mail: " + strEmail);
+				lstoutput.Items.Add("Name: " + strname);
+				lstoutput.Items.Add("Cell number: " + strCell);
+				lstoutput.Items.Add("Work number: " + strWork);
+				lstoutput.Items.Add("Home number: " + strHome);
+				lstoutput.Items.Add("Fax number: " + strFax);
+				lstoutput.Items.Add("Other number: " + strOther);
+				lstoutput.Items.Add("E-Mail: " + strEmail);
 
 				txtSearchDel.Clear();
 			}
