@@ -632,7 +632,7 @@ namespace Help_Me2
 			string cell;
 			string email;
 			string fax;
-			bool flag = false;
+			bool found = false;
 			string work;
 			string nam;
 			string home;
@@ -667,7 +667,7 @@ namespace Help_Me2
 				}
 				else
 				{
-					flag = true;
+					found = true;
 				}
 			}
 
@@ -682,9 +682,9 @@ namespace Help_Me2
 			File.Delete("addressbook.txt");
 			File.Move("temp.txt", "addressbook.txt");
 
-			// flag is set once any record matched. Only then is the search box cleared, so a
+			// found is set once any record matched. Only then is the search box cleared, so a
 			// misspelled name stays for correction.
-			if (flag == false)
+			if (found == false)
 			{
 				Interaction.MsgBox("The name was not found.", MsgBoxStyle.OkOnly, "");
 			}
